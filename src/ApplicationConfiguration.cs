@@ -7,6 +7,8 @@ internal static class ApplicationConfiguration
         Application.EnableVisualStyles();
         // Must run before any window is created, or it throws.
         Application.SetCompatibleTextRenderingDefault(false);
+#if NET5_0_OR_GREATER
         Application.SetHighDpiMode(HighDpiMode.SystemAware);
+#endif
     }
 }
