@@ -1,4 +1,3 @@
-using Areas;
 using Xunit;
 
 namespace Areas.Tests;

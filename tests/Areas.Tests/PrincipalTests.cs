@@ -1,4 +1,3 @@
-using Areas;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
