@@ -109,7 +109,7 @@ namespace Areas.Compartido
                 if (puntos == 1)
                 {
                     int posPunto = posible.IndexOf('.');
-                    if (posPunto <= MaximoEnteros)
+                    if (posPunto <= MaximoEnteros && posible.Length - posPunto - 1 <= MaximoDecimales)
                     {
                         return;
                     }
