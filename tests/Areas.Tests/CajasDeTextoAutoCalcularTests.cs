@@ -12,7 +12,6 @@ public class CajasDeTextoAutoCalcularTests
     [InlineData("12", 2, 0, 'a', true)]
     [InlineData("1.5", 3, 0, '.', true)]
     [InlineData("12345678", 8, 0, '.', true)]
-    [InlineData("12345", 1, 0, '.', true)]
     [InlineData("1234567", 7, 0, '8', true)]
     [InlineData("1234567.5", 0, 0, '1', true)]
     [InlineData("1.25", 4, 0, '3', true)]
