@@ -108,8 +108,7 @@ namespace Areas.Compartido
                 int puntos = posible.Count(c => c == '.');
                 if (puntos == 1)
                 {
-                    int posPunto = posible.IndexOf('.');
-                    if (posPunto <= MaximoEnteros && posible.Length - posPunto - 1 <= MaximoDecimales)
+                    if (posicionPunto <= MaximoEnteros && posible.Length - posicionPunto - 1 <= MaximoDecimales)
                     {
                         return;
                     }
